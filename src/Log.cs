@@ -11,15 +11,15 @@ namespace Models
         /// </summary>
         public  void writelog(string logstring)
         {
-            var logFilePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Logs", "logfiles");
+            var logFolderPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Logs", "logfiles");
 
-            if (!Directory.Exists(logFilePath))
+            if (!Directory.Exists(logFolderPath))
             {
-                Directory.CreateDirectory(logFilePath);
+                Directory.CreateDirectory(logFolderPath);
             }
             // One file per local day, for example log_05-03-2024.txt; the day-month-year name does
             // not sort chronologically.
-            using (StreamWriter w = File.AppendText(Path.Combine(logFilePath, "log_" + DateTime.Now.ToString("dd-MM-yyyy") + ".txt")))
+            using (StreamWriter w = File.AppendText(Path.Combine(logFolderPath, "log_" + DateTime.Now.ToString("dd-MM-yyyy") + ".txt")))
             {
                 w.WriteLine(string.Format("{0:yyyy-MM-dd HH.mm.ss} - {1}", DateTime.Now, logstring));
             }
